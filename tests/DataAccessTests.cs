@@ -1,0 +1,8 @@
+using Xunit;
+
+namespace PrilaLio.Tests
+{
+    public class DataAccessTests
+    {
+    }
+}
