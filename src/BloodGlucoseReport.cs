@@ -505,7 +505,7 @@ namespace PrilaLio
             logForm.Show();
         }
 
-        private void targetBtn_Click(object sender, EventArgs e)
+        private void scheduleBtn_Click(object sender, EventArgs e)
         {
             SetSchedule schedForm = new SetSchedule();
             schedForm.FormClosed += new FormClosedEventHandler(closeAllForms);
@@ -518,7 +518,7 @@ namespace PrilaLio
             schedForm.Show();
         }
 
-        private void scheduleBtn_Click(object sender, EventArgs e)
+        private void targetBtn_Click(object sender, EventArgs e)
         {
             SetTarget targetForm = new SetTarget();
             targetForm.FormClosed += new FormClosedEventHandler(closeAllForms);

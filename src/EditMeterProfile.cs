@@ -310,7 +310,7 @@ namespace PrilaLio
 
 				// First and last names are compared in lower case. Date of birth and zip must
 				// match exactly.
-				string selectQuery = "Select userId from Profile_Info where lower(FirstName) = '" + escapeSql(fName.ToLower()) + "' and lower(LastName) = '" + escapeSql(lName.ToLower()) + "' and DateOfBirth = '" + dob.ToString("yyyyMMdd hh:mm:ss") + "' and zip = '" + escapeSql(zip) + "'";
+				string selectQuery = "Select userId from Profile_Info where lower(FirstName) = '" + escapeSql(fName.ToLower()) + "' and lower(LastName) = '" + escapeSql(lName.ToLower()) + "' and DateOfBirth = '" + dob.ToString("yyyyMMdd HH:mm:ss") + "' and zip = '" + escapeSql(zip) + "'";
 				StringBuilder sb = rd.select(selectQuery);
 
 				// Depending on the search result proceed with different operations

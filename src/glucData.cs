@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -43,16 +42,11 @@ namespace PrilaLio
 
 namespace PrilaLio.glucDataTableAdapters
 {
-    // Table adapter of glucData.UserData. Fill runs the default query: every reading of every user,
-    // joined with the user's profile.
+    // Table adapter of glucData.UserData. The report screen sets the select command itself, so
+    // no default query is kept here.
     public class UserDataTableAdapter : Component
     {
-        private const string defaultQuery = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, " +
-                                            "u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes" +
-                                            " FROM User_Glucose_Readings u, Profile_Info p WHERE u.userId=p.UserId order by u.Date";
-
         private SqlDataAdapter adapter;
-        private SqlConnection connection;
 
         public UserDataTableAdapter()
         {
@@ -69,25 +63,8 @@ namespace PrilaLio.glucDataTableAdapters
             }
         }
 
-        internal SqlConnection Connection
-        {
-            get
-            {
-                if (connection == null)
-                    connection = new SqlConnection(ConfigurationManager.ConnectionStrings["localConnectionString"].ConnectionString);
-                return connection;
-            }
-            set { connection = value; }
-        }
+        internal SqlConnection Connection { get; set; }
 
         public bool ClearBeforeFill { get; set; }
-
-        public int Fill(DataTable dataTable)
-        {
-            Adapter.SelectCommand = new SqlCommand(defaultQuery, Connection);
-            if (ClearBeforeFill)
-                dataTable.Clear();
-            return Adapter.Fill(dataTable);
-        }
     }
 }

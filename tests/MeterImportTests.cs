@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Text;
+using Xunit;
+
+namespace PrilaLio.Tests
+{
+    /// <summary>
+    /// The meter import from dumps built here in the layouts written at the top of
+    /// processUSBMeterData (text) and ExtractData (bytes).
+    /// </summary>
+    public class MeterImportTests
+    {
+        private static readonly string[] mealColumns = { "BefBreakRead", "AfterBreakRead", "BefLunRead", "AfterLunRead", "BefDinnerRead", "AfterDinnerRead", "Night" };
+
+        [Fact]
+        public void textTransferIsStoredInTheNearestMealTime()
+        {
+            int uid = Db.newUser();
+            string meter = Db.newMeter(uid, "mg/dL");
+            // before breakfast 6:00, after 8:00, lunch 12:00 and 13:00, dinner 18:00 and 19:00, night midnight
+            Db.exec("insert into User_Schedule (userId, BeforeBreakfast, AfterBreakfast, BeforeLunch, AfterLunch, BeforeDinner, AfterDinner, Night) values (@p0, '6:00:00', '8:00:00', '12:00:00', '13:00:00', '18:00:00', '19:00:00', '23:59:00')", uid);
+            string transfer = "\x06\x02" + "2024-03-05,23:40,95\r\n2024-03-05,12:20,140\r\n2024-03-05,07:10,112\r\n" + "\x03\x04";
+
+            Assert.True(new processUSBMeterData().getGlucoseRecords(transfer, uid, meter));
+
+            List<object[]> rows = Db.readings("User_Glucose_Readings", uid, meter);
+            Assert.Equal(3, rows.Count);
+            assertReading(rows[0], new DateTime(2024, 3, 5, 7, 10, 0), 112m, "AfterBreakRead", "112");
+            assertReading(rows[1], new DateTime(2024, 3, 5, 12, 20, 0), 140m, "BefLunRead", "140");
+            assertReading(rows[2], new DateTime(2024, 3, 5, 23, 40, 0), 95m, "Night", "95");
+        }
+
+        [Fact]
+        public void byteDumpOfMmolMeterIsStoredWithDefaultSchedule()
+        {
+            int uid = Db.newUser();
+            string meter = Db.newMeter(uid, "mmol/L");
+            ExtractData extract = new ExtractData();
+            extract.setUserInfo(uid, meter);
+            StringBuilder header = headerDump(3);
+
+            Assert.Equal(3, extract.getRecordCount(header));
+            Assert.True(extract.decipherMeterData(recordDump(new[] { 24, 3, 6, 15, 20, 0, 180 }, new[] { 24, 3, 6, 6, 0, 0, 100 }, new[] { 24, 3, 6, 1, 0, 0, 81 }), 3));
+
+            Assert.Empty(Db.readings("User_Glucose_Readings", uid, meter));
+            List<object[]> rows = Db.readings("User_Glucose_Readings_MMOL", uid, meter);
+            Assert.Equal(3, rows.Count);
+            // SetSchedule's defaults: 5:00, 9:00, 11:00, 14:00, 17:00, 20:00, 23:00
+            assertReading(rows[0], new DateTime(2024, 3, 6, 1, 0, 0), 4.5m, "Night", "4.5");
+            assertReading(rows[1], new DateTime(2024, 3, 6, 6, 0, 0), 5.6m, "BefBreakRead", "5.6");
+            assertReading(rows[2], new DateTime(2024, 3, 6, 15, 20, 0), 10.0m, "AfterLunRead", "10.0");
+        }
+
+        [Fact]
+        public void secondImportStoresNothingNewAndKeepsTheNewestOfOneMinute()
+        {
+            int uid = Db.newUser();
+            string meter = Db.newMeter(uid, "mg/dL");
+            ExtractData extract = new ExtractData();
+            extract.setUserInfo(uid, meter);
+            // newest first: two readings in the same minute
+            StringBuilder data = recordDump(new[] { 24, 4, 1, 9, 30, 0, 150 }, new[] { 24, 4, 1, 9, 30, 0, 120 });
+
+            Assert.True(extract.decipherMeterData(data, 2));
+            Assert.True(extract.decipherMeterData(data, 2));
+
+            List<object[]> rows = Db.readings("User_Glucose_Readings", uid, meter);
+            Assert.Single(rows);
+            Assert.Equal(150m, Convert.ToDecimal(rows[0][1]));
+        }
+
+        [Fact]
+        public void noDataReplyStoresNothing()
+        {
+            int uid = Db.newUser();
+            string meter = Db.newMeter(uid, "mg/dL");
+
+            Assert.True(new processUSBMeterData().getGlucoseRecords("\x06\x02\x03\x04", uid, meter));
+
+            Assert.Empty(Db.readings("User_Glucose_Readings", uid, meter));
+        }
+
+        [Fact]
+        public void headerWithoutMarkerHasNoRecords()
+        {
+            StringBuilder header = new StringBuilder();
+            for (int i = 0; i < 24; i++) header.Append(i == 8 ? "05 " : "FA ");
+
+            Assert.Equal(0, new ExtractData().getRecordCount(header));
+        }
+
+        [Fact]
+        public void databaseErrorGivesFalse()
+        {
+            int uid = Db.newUser();
+            // longer than the MeterName column
+            string meter = new string('m', 300);
+
+            Assert.False(new processUSBMeterData().getGlucoseRecords("\x06\x02" + "2024-03-05,07:10,112\r\n\x03\x04", uid, meter));
+        }
+
+        private static void assertReading(object[] row, DateTime date, decimal reading, string column, string text)
+        {
+            Assert.Equal(date, Convert.ToDateTime(row[0]));
+            Assert.Equal(reading, Convert.ToDecimal(row[1]));
+            for (int i = 0; i < 7; i++)
+                Assert.Equal(mealColumns[i] == column ? text : "", Convert.ToString(row[2 + i]).Trim());
+        }
+
+        // 24 header bytes: the marker, then the record count
+        private static StringBuilder headerDump(int count)
+        {
+            StringBuilder sb = new StringBuilder("FA 5A F1 F2 FA 5A F3 F4 " + count.ToString("X2") + " ");
+            for (int i = 9; i < 24; i++) sb.Append("00 ");
+            return sb;
+        }
+
+        // 728 record bytes: each record as year - 2000, month, day, hour, minute, value high, value low
+        private static StringBuilder recordDump(params int[][] recs)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (int[] r in recs)
+                foreach (int b in r) sb.Append(b.ToString("X2") + " ");
+            for (int i = recs.Length * 7; i < 728; i++) sb.Append("00 ");
+            return sb;
+        }
+
+        /// <summary>Rows for the tests, with plain parameterized SQL</summary>
+        private static class Db
+        {
+            private static readonly string conStr = ConfigurationManager.ConnectionStrings["localConnectionString"].ConnectionString;
+
+            public static object exec(string sql, params object[] values)
+            {
+                using (SqlConnection con = new SqlConnection(conStr))
+                {
+                    con.Open();
+                    SqlCommand cmd = new SqlCommand(sql, con);
+                    for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                    return cmd.ExecuteScalar();
+                }
+            }
+
+            public static int newUser()
+            {
+                throw new NotImplementedException();
+            }
+
+            public static string newMeter(int uid, string unit)
+            {
+                string name = "m" + Guid.NewGuid().ToString("N").Substring(0, 12);
+                exec("insert into Meter_Info (MeterType, SerialNumber, MeterName, BgUnit, userId) values ('Voice', '1', @p0, @p1, @p2)", name, unit, uid);
+                return name;
+            }
+
+            // Date, Reading and the seven meal-time columns, oldest first
+            public static List<object[]> readings(string table, int uid, string meter)
+            {
+                List<object[]> rows = new List<object[]>();
+                using (SqlConnection con = new SqlConnection(conStr))
+                {
+                    con.Open();
+                    SqlCommand cmd = new SqlCommand("select Date, Reading, BefBreakRead, AfterBreakRead, BefLunRead, AfterLunRead, BefDinnerRead, AfterDinnerRead, Night from " + table + " where UserId = @p0 and MeterName = @p1 order by Date", con);
+                    cmd.Parameters.AddWithValue("@p0", uid);
+                    cmd.Parameters.AddWithValue("@p1", meter);
+                    using (SqlDataReader rdr = cmd.ExecuteReader())
+                        while (rdr.Read())
+                        {
+                            object[] row = new object[9];
+                            rdr.GetValues(row);
+                            rows.Add(row);
+                        }
+                }
+                return rows;
+            }
+        }
+    }
+}
