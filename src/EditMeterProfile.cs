@@ -232,7 +232,7 @@ namespace PrilaLio
 						MessageBox.Show("Su perfil se ha guardado exitosamente", " Guardado");
 						HomePage hp = new HomePage();
 						hp.FormClosed += new FormClosedEventHandler(closeAllForms);
-						hp.setUserInfo(uid, fName, lName, zip, dob, selMeter, bloodGlucUnitCombo.Text, mType);
+						hp.setUserInfo(uid, fName, lName, zip, dob, selMeter, bloodGlucUnitCombo.Text, meter);
 						hp.setPorts(beforePorts);
 						this.Hide();
 						hp.Show();
