@@ -85,11 +85,8 @@ namespace PrilaLio
                     {
                         if (rdr.Read())
                         {
-                            for (int i = 0; i < 7; i++)
-                            {
-                                object v = rdr[i];
-                                times[i] = v is TimeSpan ? (TimeSpan)v : Convert.ToDateTime(v).TimeOfDay;
-                            }
+                            // kept as text, "H:mm:ss"
+                            for (int i = 0; i < 7; i++) times[i] = TimeSpan.Parse(Convert.ToString(rdr[i]), CultureInfo.InvariantCulture);
                             // SetSchedule saves midnight as 23:59:00.
                             if (times[6] == new TimeSpan(23, 59, 0)) times[6] = TimeSpan.Zero;
                         }

@@ -18,15 +18,15 @@ namespace PrilaLio.Tests
         [Fact]
         public void textTransferIsStoredInTheNearestMealTime()
         {
-            int uid = Db.newUser();
-            string meter = Db.newMeter(uid, "mg/dL");
+            int uid = TestDb.newUser(TestDb.unique("u"));
+            string meter = TestDb.newMeter(uid, "mg/dL");
             // before breakfast 6:00, after 8:00, lunch 12:00 and 13:00, dinner 18:00 and 19:00, night midnight
-            Db.exec("insert into User_Schedule (userId, BeforeBreakfast, AfterBreakfast, BeforeLunch, AfterLunch, BeforeDinner, AfterDinner, Night) values (@p0, '6:00:00', '8:00:00', '12:00:00', '13:00:00', '18:00:00', '19:00:00', '23:59:00')", uid);
+            TestDb.exec("insert into User_Schedule (userId, BeforeBreakfast, AfterBreakfast, BeforeLunch, AfterLunch, BeforeDinner, AfterDinner, Night) values (@p0, '6:00:00', '8:00:00', '12:00:00', '13:00:00', '18:00:00', '19:00:00', '23:59:00')", uid);
             string transfer = "\x06\x02" + "2024-03-05,23:40,95\r\n2024-03-05,12:20,140\r\n2024-03-05,07:10,112\r\n" + "\x03\x04";
 
             Assert.True(new processUSBMeterData().getGlucoseRecords(transfer, uid, meter));
 
-            List<object[]> rows = Db.readings("User_Glucose_Readings", uid, meter);
+            List<object[]> rows = readings("User_Glucose_Readings", uid, meter);
             Assert.Equal(3, rows.Count);
             assertReading(rows[0], new DateTime(2024, 3, 5, 7, 10, 0), 112m, "AfterBreakRead", "112");
             assertReading(rows[1], new DateTime(2024, 3, 5, 12, 20, 0), 140m, "BefLunRead", "140");
@@ -36,8 +36,8 @@ namespace PrilaLio.Tests
         [Fact]
         public void byteDumpOfMmolMeterIsStoredWithDefaultSchedule()
         {
-            int uid = Db.newUser();
-            string meter = Db.newMeter(uid, "mmol/L");
+            int uid = TestDb.newUser(TestDb.unique("u"));
+            string meter = TestDb.newMeter(uid, "mmol/L");
             ExtractData extract = new ExtractData();
             extract.setUserInfo(uid, meter);
             StringBuilder header = headerDump(3);
@@ -45,8 +45,8 @@ namespace PrilaLio.Tests
             Assert.Equal(3, extract.getRecordCount(header));
             Assert.True(extract.decipherMeterData(recordDump(new[] { 24, 3, 6, 15, 20, 0, 180 }, new[] { 24, 3, 6, 6, 0, 0, 100 }, new[] { 24, 3, 6, 1, 0, 0, 81 }), 3));
 
-            Assert.Empty(Db.readings("User_Glucose_Readings", uid, meter));
-            List<object[]> rows = Db.readings("User_Glucose_Readings_MMOL", uid, meter);
+            Assert.Empty(readings("User_Glucose_Readings", uid, meter));
+            List<object[]> rows = readings("User_Glucose_Readings_MMOL", uid, meter);
             Assert.Equal(3, rows.Count);
             // SetSchedule's defaults: 5:00, 9:00, 11:00, 14:00, 17:00, 20:00, 23:00
             assertReading(rows[0], new DateTime(2024, 3, 6, 1, 0, 0), 4.5m, "Night", "4.5");
@@ -57,8 +57,8 @@ namespace PrilaLio.Tests
         [Fact]
         public void secondImportStoresNothingNewAndKeepsTheNewestOfOneMinute()
         {
-            int uid = Db.newUser();
-            string meter = Db.newMeter(uid, "mg/dL");
+            int uid = TestDb.newUser(TestDb.unique("u"));
+            string meter = TestDb.newMeter(uid, "mg/dL");
             ExtractData extract = new ExtractData();
             extract.setUserInfo(uid, meter);
             // newest first: two readings in the same minute
@@ -67,7 +67,7 @@ namespace PrilaLio.Tests
             Assert.True(extract.decipherMeterData(data, 2));
             Assert.True(extract.decipherMeterData(data, 2));
 
-            List<object[]> rows = Db.readings("User_Glucose_Readings", uid, meter);
+            List<object[]> rows = readings("User_Glucose_Readings", uid, meter);
             Assert.Single(rows);
             Assert.Equal(150m, Convert.ToDecimal(rows[0][1]));
         }
@@ -75,12 +75,12 @@ namespace PrilaLio.Tests
         [Fact]
         public void noDataReplyStoresNothing()
         {
-            int uid = Db.newUser();
-            string meter = Db.newMeter(uid, "mg/dL");
+            int uid = TestDb.newUser(TestDb.unique("u"));
+            string meter = TestDb.newMeter(uid, "mg/dL");
 
             Assert.True(new processUSBMeterData().getGlucoseRecords("\x06\x02\x03\x04", uid, meter));
 
-            Assert.Empty(Db.readings("User_Glucose_Readings", uid, meter));
+            Assert.Empty(readings("User_Glucose_Readings", uid, meter));
         }
 
         [Fact]
@@ -95,7 +95,7 @@ namespace PrilaLio.Tests
         [Fact]
         public void databaseErrorGivesFalse()
         {
-            int uid = Db.newUser();
+            int uid = TestDb.newUser(TestDb.unique("u"));
             // longer than the MeterName column
             string meter = new string('m', 300);
 
@@ -128,54 +128,25 @@ namespace PrilaLio.Tests
             return sb;
         }
 
-        /// <summary>Rows for the tests, with plain parameterized SQL</summary>
-        private static class Db
+        // Date, Reading and the seven meal-time columns, oldest first
+        private static List<object[]> readings(string table, int uid, string meter)
         {
-            private static readonly string conStr = ConfigurationManager.ConnectionStrings["localConnectionString"].ConnectionString;
-
-            public static object exec(string sql, params object[] values)
+            List<object[]> rows = new List<object[]>();
+            using (SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["localConnectionString"].ConnectionString))
             {
-                using (SqlConnection con = new SqlConnection(conStr))
-                {
-                    con.Open();
-                    SqlCommand cmd = new SqlCommand(sql, con);
-                    for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                    return cmd.ExecuteScalar();
-                }
+                con.Open();
+                SqlCommand cmd = new SqlCommand("select Date, Reading, BefBreakRead, AfterBreakRead, BefLunRead, AfterLunRead, BefDinnerRead, AfterDinnerRead, Night from " + table + " where UserId = @p0 and MeterName = @p1 order by Date", con);
+                cmd.Parameters.AddWithValue("@p0", uid);
+                cmd.Parameters.AddWithValue("@p1", meter);
+                using (SqlDataReader rdr = cmd.ExecuteReader())
+                    while (rdr.Read())
+                    {
+                        object[] row = new object[9];
+                        rdr.GetValues(row);
+                        rows.Add(row);
+                    }
             }
-
-            public static int newUser()
-            {
-                throw new NotImplementedException();
-            }
-
-            public static string newMeter(int uid, string unit)
-            {
-                string name = "m" + Guid.NewGuid().ToString("N").Substring(0, 12);
-                exec("insert into Meter_Info (MeterType, SerialNumber, MeterName, BgUnit, userId) values ('Voice', '1', @p0, @p1, @p2)", name, unit, uid);
-                return name;
-            }
-
-            // Date, Reading and the seven meal-time columns, oldest first
-            public static List<object[]> readings(string table, int uid, string meter)
-            {
-                List<object[]> rows = new List<object[]>();
-                using (SqlConnection con = new SqlConnection(conStr))
-                {
-                    con.Open();
-                    SqlCommand cmd = new SqlCommand("select Date, Reading, BefBreakRead, AfterBreakRead, BefLunRead, AfterLunRead, BefDinnerRead, AfterDinnerRead, Night from " + table + " where UserId = @p0 and MeterName = @p1 order by Date", con);
-                    cmd.Parameters.AddWithValue("@p0", uid);
-                    cmd.Parameters.AddWithValue("@p1", meter);
-                    using (SqlDataReader rdr = cmd.ExecuteReader())
-                        while (rdr.Read())
-                        {
-                            object[] row = new object[9];
-                            rdr.GetValues(row);
-                            rows.Add(row);
-                        }
-                }
-                return rows;
-            }
+            return rows;
         }
     }
 }

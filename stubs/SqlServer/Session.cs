@@ -218,7 +218,7 @@ sealed class Session
             int skip = Math.Min(2, values.Count);
             return execute(sql, names.Skip(skip).ToList(), values.Skip(skip).ToList(), true);
         }
-        catch (NotSupportedException e)
+        catch (Exception e)
         {
             return failure(e.Message, TokenDoneProc);
         }
@@ -274,7 +274,7 @@ sealed class Session
             w.SetUShort(lastDone, lastStatus & ~DoneMore);
             return w.ToArray();
         }
-        catch (Exception e) when (e is NpgsqlException || e is InvalidOperationException || e is NotSupportedException || e is InvalidCastException || e is OverflowException)
+        catch (Exception e)
         {
             string message = e is PostgresException pe ? pe.MessageText : e.Message;
             error(w, 50000, 16, message);
