@@ -84,7 +84,10 @@ namespace PrilaLio.Tests
 
                 Assert.Equal(1, TestDb.count("Meter_Info where UserId = @p0 and MeterName = @p1 and MeterType = 'Preferred' and SerialNumber = 'P-5' and BgUnit = 'mmol/L'", uid, second));
                 PickMeter pm = Ui.open<PickMeter>();
-                Assert.Equal(new[] { first + " : Voice : 123", second + " : Preferred : P-5" }, Ui.get<ListBox>(pm, "meterList").Items.Cast<string>().OrderBy(m => m != first + " : Voice : 123"));
+                var listed = Ui.get<ListBox>(pm, "meterList").Items.Cast<string>().ToList();
+                Assert.Equal(2, listed.Count);
+                Assert.Contains(first + " : Voice : 123", listed);
+                Assert.Contains(second + " : Preferred : P-5", listed);
             });
         }
 
