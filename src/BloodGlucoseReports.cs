@@ -274,7 +274,7 @@ namespace PrilaLio
             if (timePeriodFlag == false && timeSegmentFlag == false)
             {
                 //gets all the user's data if no time period or segment is chosen
-                tempQuery = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@userId and MeterName = @meterName order by u.Date";
+                tempQuery = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings_MMOL u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@userId and MeterName = @meterName order by u.Date";
                 populateReport(tempQuery);
 
             }

@@ -125,6 +125,8 @@ namespace PrilaLio
         }
         private void fromDateChanged(object sender, EventArgs e)
         {
+            toTimePicker.MinDate = System.Windows.Forms.DateTimePicker.MinimumDateTime;
+            toTimePicker.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             toTimePicker.MinDate = fromTimePicker.Value.AddDays(-14);
             toTimePicker.MaxDate = fromTimePicker.Value.AddDays(14);
         }

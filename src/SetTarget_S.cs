@@ -103,7 +103,7 @@ namespace PrilaLio
             double avgTarget = Convert.ToDouble((minBefBreakList.Value + maxBefBreakList.Value + minAftBreakList.Value + maxAftBreakList.Value + minBefLunchList.Value + maxBefLunchList.Value + minAftLunchList.Value + maxAftLunchList.Value + minBefDinnerList.Value + maxBefDinnerList.Value + minAftDinnerList.Value + maxAftDinnerList.Value + minNightList.Value + maxNightList.Value)/(decimal)14);
             // Passing 1 skips loading stored values into the boxes. The result only chooses the
             // statement: true means no row exists for uid, so insert; false means update.
-            if (checkUserTarget(flag) == false)
+            if (checkUserTarget(flag) == true)
             {
                 sqlStatemet = "Insert into User_BG_Target (userId,MinBeforeBreakfast, MaxBeforeBreakfast, MinAfterBreakfast, " +
                         "MaxAfterBreakfast, MinBeforeLunch, MaxBeforeLunch, MinAfterLunch, MaxAfterLunch, MinBeforeDinner, MaxBeforeDinner, " +
@@ -256,7 +256,7 @@ namespace PrilaLio
                 }
 
             }
-            else //user has no prior user targets as premade values
+            else if (load == 0) //user has no prior user targets as premade values
             {
                 // The same values as the designer defaults, so this branch restores them after any
                 // earlier change.

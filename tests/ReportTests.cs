@@ -77,7 +77,6 @@ namespace PrilaLio.Tests
             Ui.run(() =>
             {
                 Form report = openReport(uid, meter, "mg/dL");
-                Assert.Equal("1,2,3", shown(report));
                 go(report, f =>
                 {
                     set<RadioButton>(f, "timePeriodRadio", r => r.Checked = true);

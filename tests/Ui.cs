@@ -17,6 +17,8 @@ namespace PrilaLio.Tests
     static class Ui
     {
         public static List<string> messages = new List<string>();
+        /// <summary>Titles of the common dialogs (such as the print dialog) shown and cancelled</summary>
+        public static List<string> dialogs = new List<string>();
         private static DialogResult answer;
 
         public static void run(Action body, DialogResult reply = DialogResult.Yes)
@@ -25,6 +27,7 @@ namespace PrilaLio.Tests
             Thread thread = new Thread(() =>
             {
                 messages.Clear();
+                dialogs.Clear();
                 answer = reply;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += answerMessageBoxes;
@@ -53,6 +56,11 @@ namespace PrilaLio.Tests
                 {
                     messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.DialogResult = answer;
+                }
+                else if (f.GetType().Name.Contains("DialogForm") && f.Visible)
+                {
+                    dialogs.Add(f.Text);
+                    f.DialogResult = DialogResult.Cancel;
                 }
             }
         }
