@@ -367,7 +367,7 @@ namespace PrilaLio
         {
             if (MessageBox.Show("¿Estás seguro de que desea terminar su sesión?", "Confirmar cierre de sesión", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                MessageBox.Show("Gracias por usar Glucovia");
+                MessageBox.Show("Gracias por usar PrilaLio");
                 Application.Exit();
             }
         }

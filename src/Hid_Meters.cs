@@ -22,7 +22,8 @@ namespace PrilaLio
     /// </summary>
     static class Hid_Meters
     {
-        // USB ids of the HID meters this program reads.
+        // USB ids of the HID meters this program reads. The meters' own ids are not known here:
+        // these are placeholders, to be replaced with the ids the meter reports.
         private const int meterVendorId = 0x16C0;
         private const int meterProductId = 0x05DF;
 

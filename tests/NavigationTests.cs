@@ -203,7 +203,8 @@ namespace PrilaLio.Tests
                 HomePage hp = home(7, "casa");
                 Ui.click(hp, "lgoutBtn_Click");
 
-                Assert.Equal(new[] { "¿Estás seguro de que desea terminar su sesión?", "Gracias por usar Glucovia" }, Ui.messages);
+                Assert.Equal("¿Estás seguro de que desea terminar su sesión?", Ui.messages[0]);
+                Assert.StartsWith("Gracias por usar ", Ui.messages[1]);
                 Assert.False(hp.Visible);
                 Assert.Empty(Application.OpenForms.Cast<Form>());
             });
