@@ -14,28 +14,35 @@ namespace PrilaLio
         public glucData()
         {
             DataSetName = "glucData";
-            tableUserData = new DataTable("UserData");
-            tableUserData.Columns.Add("MeterName", typeof(string));
-            tableUserData.Columns.Add("Date", typeof(DateTime));
-            // The readings are text columns: an empty string means no reading at that meal time.
-            tableUserData.Columns.Add("BefBreakRead", typeof(string));
-            tableUserData.Columns.Add("AfterBreakRead", typeof(string));
-            tableUserData.Columns.Add("BefLunRead", typeof(string));
-            tableUserData.Columns.Add("AfterLunRead", typeof(string));
-            tableUserData.Columns.Add("BefDinnerRead", typeof(string));
-            tableUserData.Columns.Add("AfterDinnerRead", typeof(string));
-            tableUserData.Columns.Add("Night", typeof(string));
-            tableUserData.Columns.Add("FirstName", typeof(string));
-            tableUserData.Columns.Add("LastName", typeof(string));
-            tableUserData.Columns.Add("DateOfBirth", typeof(DateTime));
-            tableUserData.Columns.Add("BgTests", typeof(string));
-            tableUserData.Columns.Add("TypeOfDiabetes", typeof(string));
+            tableUserData = newReportTable("UserData");
             Tables.Add(tableUserData);
         }
 
         public DataTable UserData
         {
             get { return tableUserData; }
+        }
+
+        // The columns the report queries select, shared with glucDataMmol.
+        internal static DataTable newReportTable(string name)
+        {
+            DataTable table = new DataTable(name);
+            table.Columns.Add("MeterName", typeof(string));
+            table.Columns.Add("Date", typeof(DateTime));
+            // The readings are text columns: an empty string means no reading at that meal time.
+            table.Columns.Add("BefBreakRead", typeof(string));
+            table.Columns.Add("AfterBreakRead", typeof(string));
+            table.Columns.Add("BefLunRead", typeof(string));
+            table.Columns.Add("AfterLunRead", typeof(string));
+            table.Columns.Add("BefDinnerRead", typeof(string));
+            table.Columns.Add("AfterDinnerRead", typeof(string));
+            table.Columns.Add("Night", typeof(string));
+            table.Columns.Add("FirstName", typeof(string));
+            table.Columns.Add("LastName", typeof(string));
+            table.Columns.Add("DateOfBirth", typeof(DateTime));
+            table.Columns.Add("BgTests", typeof(string));
+            table.Columns.Add("TypeOfDiabetes", typeof(string));
+            return table;
         }
     }
 }

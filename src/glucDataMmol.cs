@@ -15,22 +15,7 @@ namespace PrilaLio
         public glucDataMmol()
         {
             DataSetName = "glucDataMmol";
-            tableUserDataMmol = new DataTable("UserDataMmol");
-            tableUserDataMmol.Columns.Add("MeterName", typeof(string));
-            tableUserDataMmol.Columns.Add("Date", typeof(DateTime));
-            // The readings are text columns: an empty string means no reading at that meal time.
-            tableUserDataMmol.Columns.Add("BefBreakRead", typeof(string));
-            tableUserDataMmol.Columns.Add("AfterBreakRead", typeof(string));
-            tableUserDataMmol.Columns.Add("BefLunRead", typeof(string));
-            tableUserDataMmol.Columns.Add("AfterLunRead", typeof(string));
-            tableUserDataMmol.Columns.Add("BefDinnerRead", typeof(string));
-            tableUserDataMmol.Columns.Add("AfterDinnerRead", typeof(string));
-            tableUserDataMmol.Columns.Add("Night", typeof(string));
-            tableUserDataMmol.Columns.Add("FirstName", typeof(string));
-            tableUserDataMmol.Columns.Add("LastName", typeof(string));
-            tableUserDataMmol.Columns.Add("DateOfBirth", typeof(DateTime));
-            tableUserDataMmol.Columns.Add("BgTests", typeof(string));
-            tableUserDataMmol.Columns.Add("TypeOfDiabetes", typeof(string));
+            tableUserDataMmol = glucData.newReportTable("UserDataMmol");
             Tables.Add(tableUserDataMmol);
         }
 
