@@ -1134,10 +1134,10 @@ namespace PrilaLio
                 var dr = cmd.ExecuteReader();
 
                 /*Create a array of the size of the number of days between start and END date */
-                var timespan = endDate.Subtract(startDate);
-                // The range is counted inclusively. For example, 7 whole days between the dates
-                // gives 8 slots. The query returns at most one row per day, so this bounds the row
-                // count.
+                var timespan = endDate.Date.Subtract(startDate.Date);
+                // The range is counted inclusively in calendar days, as the query's bounds are. For
+                // example, 7 days between the dates gives 8 slots. The query returns at most one
+                // row per day, so this bounds the row count.
                 var arrSize = timespan.Days;
                 arrSize = arrSize + 1;
                 Debug.WriteLine("# of days =" + arrSize);

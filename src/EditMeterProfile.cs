@@ -216,9 +216,9 @@ namespace PrilaLio
 						uid = getUserId();
 						insertNewMeterQuery = "Insert into Meter_Info values('" + meter + "','" + escapeSql(serialNum.Text) + "','" + escapeSql(meterName.Text) + "','" + escapeSql(bloodGlucUnitCombo.Text) + "','" + uid + "')";
 						Debug.WriteLine(insertNewMeterQuery);
-						success[1] = dbConnection.connectToDB(insertNewMeterQuery);
-						// Continue only when both the profile insert and the meter insert report
-						// success.
+						success[1] = success[0] && dbConnection.connectToDB(insertNewMeterQuery);
+						// The meter is stored only when the profile insert succeeded. Continue
+						// only when both inserts report success.
 						if (success[0] && success[1])
 						{
 							proceed = true;

@@ -638,7 +638,8 @@ namespace PrilaLio
             }
 
             // We first checked for Serial meter ports, if no serial meter found, then check if an USB HID meter is there
-            else if (Hid_Meters.FindTheHid())
+            // (not after the refusal above)
+            else if (!inside && Hid_Meters.FindTheHid())
             {
                 typeOfDevice = "hid";
 

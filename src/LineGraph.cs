@@ -363,8 +363,9 @@ namespace PrilaLio
 
                 // Holds one slot per calendar day in the span. The 7-day preset runs from now
                 // minus 7 days to now, so Days is 7 and there are 8 slots for the 8 days the
-                // grouped query can return.
-                TimeSpan daySpan = (endDate.Subtract(startDate));
+                // grouped query can return. The dates are cut to midnight, as the query's bounds
+                // are, so an end time earlier in the day than the start costs no slot.
+                TimeSpan daySpan = (endDate.Date.Subtract(startDate.Date));
                 int count = daySpan.Days;
                 ++count;
                 DateTime[] localArray = new DateTime[count];
@@ -526,9 +527,20 @@ namespace PrilaLio
                 minTargetLabel.Text = minTgt.ToString();
                 maxTargetLabel.Visible = true;
                 maxTargetLabel.Text = maxTgt.ToString();
+                targetNotSetLabel1.Visible = false;
+                targetsNotSetLabel.Visible = false;
+                targetNotSetLabel2.Visible = false;
             }
             else
             {
+                // A run without targets clears the previous run's target lines and labels.
+                lineChart.Series[1].Points.Clear();
+                lineChart.Series[2].Points.Clear();
+                timeSegChosenLabel.Visible = false;
+                MinLabel.Visible = false;
+                maxLabel.Visible = false;
+                minTargetLabel.Visible = false;
+                maxTargetLabel.Visible = false;
                 targetNotSetLabel1.Visible = true;
                 targetsNotSetLabel.Visible = true;
                 targetNotSetLabel2.Visible = true;

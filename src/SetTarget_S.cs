@@ -175,6 +175,10 @@ namespace PrilaLio
                     // 17 '#'-separated fields.
                     if (userUnit.Equals(targetData[16].ToString()))
                     {
+                        // Without one decimal place the boxes would show 7.2 mmol/L as 7.
+                        if (userUnit.Equals("mmol/L"))
+                            foreach (NumericUpDown box in new[] { minBefBreakList, maxBefBreakList, minAftBreakList, maxAftBreakList, minBefLunchList, maxBefLunchList, minAftLunchList, maxAftLunchList, minBefDinnerList, maxBefDinnerList, minAftDinnerList, maxAftDinnerList, minNightList, maxNightList })
+                                box.DecimalPlaces = 1;
                         minBefBreakList.Value = Convert.ToDecimal(targetData[2]);
                         maxBefBreakList.Value = Convert.ToDecimal(targetData[3]);
                         minAftBreakList.Value = Convert.ToDecimal(targetData[4]);

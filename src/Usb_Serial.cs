@@ -10,7 +10,7 @@ namespace PrilaLio
 {
     /// <summary>
     /// All fields are static, so every read and every status check shares the same buffers,
-    /// counters and flags.
+    /// counters and flags. Each read starts by clearing them.
     /// </summary>
     class Usb_Serial
     {
@@ -63,6 +63,16 @@ namespace PrilaLio
         // function called from controller
         public static void readUSBSerialMeterData() 
         {
+            // Drops what the last read left: its timers, counters, flags, data and 19200 baud rate
+            if (waitTillDataRead != null) waitTillDataRead.Stop();
+            if (totalTime != null) totalTime.Stop();
+            baudRate = 9600;
+            dataLength = count = byteCount = 0;
+            success = dataRead = readSuccess = operationComp = noData = timeout = false;
+            usbMeterData.Clear();
+            hexData.Clear();
+            hexHdrData.Clear();
+
             openPort();
             // timer to check if data has been read from serial port
            
@@ -73,13 +83,32 @@ namespace PrilaLio
                 waitTillDataRead.Interval = 5000;
                 waitTillDataRead.Enabled = true;
                 waitTillDataRead.Elapsed += new System.Timers.ElapsedEventHandler(OnDataRead);
+
+                // a read that has not finished after one minute ends as a timeout
+                totalTime = new System.Timers.Timer(60000);
+                totalTime.AutoReset = false;
+                totalTime.Elapsed += new System.Timers.ElapsedEventHandler(OnTotalTime);
+                totalTime.Enabled = true;
+        }
+
+        private static void OnTotalTime(object source, System.Timers.ElapsedEventArgs e)
+        {
+            // The meter sent nothing, or less than a whole transfer
+            if (dataRead == false)
+            {
+                waitTillDataRead.Stop();
+                waitTillDataRead.Dispose();
+                meterPort.Close();
+                meterPort.Dispose();
+                timeout = true;
+            }
         }
         
         private static void OnDataRead(object source, System.Timers.ElapsedEventArgs e)
         {
             Debug.WriteLine(usbMeterData.ToString());
-            // The timer keeps firing every 5 seconds until a transfer finishes. Before that,
-            // nothing happens except logging.
+            // The timer keeps firing every 5 seconds until a transfer finishes, or totalTime ends
+            // the read. Before that, nothing happens except logging.
             if (dataRead == true) 
             {
 
@@ -104,13 +133,16 @@ namespace PrilaLio
                     Debug.WriteLine(hexData.ToString());
                     recordCount = extractHex.getRecordCount(hexHdrData);
                     Debug.WriteLine("Number of records : " + recordCount);
-                    // A header with the marker but a record count of 0 leaves operationComp false,
-                    // so checkStatus keeps returning "wait".
                     if (recordCount != 0 && hexHdrData.ToString().Contains("FA 5A F1 F2 FA 5A F3 F4")) 
                     {
                         extractHex.setUserInfo(uid, meterName);
                         readSuccess = extractHex.decipherMeterData(hexData, recordCount);
                         operationComp = true;
+                    }
+                    // a header with the marker and a record count of 0: the meter holds no readings
+                    if (recordCount == 0 && hexHdrData.ToString().Contains("FA 5A F1 F2 FA 5A F3 F4"))
+                    {
+                        noData = true;
                     }
                     // if the expected header is not found, report a timeout
                     if(!(hexHdrData.ToString().Contains("FA 5A F1 F2 FA 5A F3 F4")))
@@ -181,9 +213,10 @@ namespace PrilaLio
                     // Changing the serial port BR to 19200                    
                         changeBR = new System.Timers.Timer();                       
 
-                        // This first fires 4 seconds after the port opens, which is 1 second
+                        // This fires once, 4 seconds after the port opens, which is 1 second
                         // before the first 5-second data check.
                         changeBR.Interval = 4000;
+                        changeBR.AutoReset = false;
                         changeBR.Enabled = true;
                         changeBR.Elapsed += new System.Timers.ElapsedEventHandler(changePortBR);
             
@@ -225,6 +258,8 @@ namespace PrilaLio
                     catch (Exception k)
                     {
                         Debug.WriteLine("Open port exception: " + k.Message);
+                        // the meter cannot be reached: reported as a timeout
+                        timeout = true;
                     }
                 }
                 else                 

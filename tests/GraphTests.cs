@@ -33,7 +33,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void lineGraph_plotsTheDailyAveragesOfTheChosenMealTime_againstItsTargets()
+        public void lineGraph_plotsTheDailyAveragesOfTheChosenMealTime_againstItsTargets_andDropsThemForAMealTimeWithout()
         {
             int uid = TestDb.newUser(TestDb.unique("Ana"));
             string meter = TestDb.newMeter(uid, "mg/dL");
@@ -58,6 +58,20 @@ namespace PrilaLio.Tests
                 Assert.Equal(new[] { 80d, 80d }, ys(graph, 1));
                 Assert.Equal(new[] { 100d, 100d }, ys(graph, 2));
                 Assert.Equal(Color.Red, Ui.get<Chart>(graph, "lineChart").Series[0].Points.Single(p => p.YValues[0] == 110).LabelForeColor);
+
+                // no night target is stored
+                Ui.get<ComboBox>(graph, "timeSegment").SelectedIndex = 6;
+                Ui.click(graph, "goBtn_Click");
+                Assert.Equal(new[] { 300d }, ys(graph, 0));
+                Assert.Empty(ys(graph, 1));
+                Assert.Empty(ys(graph, 2));
+                Assert.False(Ui.get<Label>(graph, "minTargetLabel").Visible);
+                Assert.True(Ui.get<Label>(graph, "targetsNotSetLabel").Visible);
+
+                Ui.get<ComboBox>(graph, "timeSegment").SelectedIndex = 0;
+                Ui.click(graph, "goBtn_Click");
+                Assert.Equal(new[] { 80d, 80d }, ys(graph, 1));
+                Assert.False(Ui.get<Label>(graph, "targetsNotSetLabel").Visible);
             });
             Assert.Empty(Ui.messages);
         }
@@ -205,6 +219,33 @@ namespace PrilaLio.Tests
                 Assert.Empty(ys(graph, 0));
             });
             Assert.Equal(new[] { "El promedio de las tendencias diarias pueden ser creados por un período máximo de un mes" }, Ui.messages);
+        }
+
+        [Theory]
+        [InlineData(typeof(LineGraph), "mealTimeTrends_Click", "goBtn_Click")]
+        [InlineData(typeof(BasicGraph), "averageDailyTrends_Click", "getGraphBtn_Click")]
+        public void customRange_pickedBackwards_withTheToTimeOfDayLater_plotsEveryDay(Type graphType, string handler, string goHandler)
+        {
+            int uid = TestDb.newUser(TestDb.unique("Ana"));
+            string meter = TestDb.newMeter(uid, "mg/dL");
+            DateTime day = DateTime.Today.AddDays(-1);
+            for (int i = 0; i < 4; i++)
+                ReportTests.reading(mg, uid, meter, day.AddDays(-i).AddHours(12), "BefBreakRead", 100 + i);
+
+            Ui.run(() =>
+            {
+                Ui.click(ReportTests.home(uid, meter, "mg/dL"), handler);
+                Form graph = Application.OpenForms.Cast<Form>().Last(f => f.GetType() == graphType && f.Visible);
+                Ui.get<RadioButton>(graph, "toFromRadio").Checked = true;
+                Ui.get<DateTimePicker>(graph, "fromTimePicker").Value = day.AddHours(8);
+                Ui.get<DateTimePicker>(graph, "toTimePicker").Value = day.AddDays(-3).AddHours(20);
+                if (graph is LineGraph)
+                    Ui.get<ComboBox>(graph, "timeSegment").SelectedIndex = 0;
+                Ui.click(graph, goHandler);
+
+                Assert.Equal(new[] { 100d, 101d, 102d, 103d }, ys(graph, 0));
+            });
+            Assert.Empty(Ui.messages);
         }
 
         [Theory]

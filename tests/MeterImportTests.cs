@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace PrilaLio.Tests
@@ -100,6 +102,30 @@ namespace PrilaLio.Tests
             string meter = new string('m', 300);
 
             Assert.False(new processUSBMeterData().getGlucoseRecords("\x06\x02" + "2024-03-05,07:10,112\r\n\x03\x04", uid, meter));
+        }
+
+        [Fact]
+        public void serialRead_reportsAMeterWithNoReadings_thenStartsTheNextReadAfresh_andAPortThatWillNotOpenAsTimeout()
+        {
+            Type usb = typeof(ExtractData).Assembly.GetType("PrilaLio.Usb_Serial");
+            Func<string> status = () => (string)usb.GetMethod("checkStatus").Invoke(null, null);
+            Action<string, object> set = (field, value) => usb.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, value);
+            usb.GetMethod("setPortName").Invoke(null, new object[] { "/dev/ttyNoMeter" });
+            usb.GetMethod("setUserInfo").Invoke(null, new object[] { 1, "m", "Voice" });
+
+            // the meter answered at 19200 with the marker and a count of 0
+            usb.GetMethod("readUSBSerialMeterData").Invoke(null, null);
+            set("baudRate", 19200);
+            set("hexHdrData", headerDump(0));
+            set("dataRead", true);
+            usb.GetMethod("OnDataRead", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, null });
+            Assert.Equal("No Data", status());
+
+            usb.GetMethod("readUSBSerialMeterData").Invoke(null, null);
+            Assert.Equal("wait", status());
+            // no answer at 9600, and the port will not open at 19200 either
+            Thread.Sleep(4500);
+            Assert.Equal("timeout", status());
         }
 
         private static void assertReading(object[] row, DateTime date, decimal reading, string column, string text)

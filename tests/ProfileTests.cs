@@ -98,6 +98,37 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
+        public void createProfile_storesNoMeter_whenTheProfileInsertFails()
+        {
+            string meter = TestDb.unique("m");
+            Ui.run(() =>
+            {
+                EditProfile ep = new EditProfile();
+                ep.setFlag("create");
+                ep.setPorts(SerialPort.GetPortNames());
+                Ui.show(ep);
+                // longer than the FirstName column, so the database refuses the profile
+                Ui.get<TextBox>(ep, "firstName").Text = new string('a', 60);
+                Ui.get<TextBox>(ep, "lastName").Text = "Pérez";
+                Ui.get<DateTimePicker>(ep, "dobPicker").Value = born;
+                Ui.get<TextBox>(ep, "zipCode").Text = "28001";
+                Ui.get<ComboBox>(ep, "diabetesType").SelectedItem = "Tipo 2";
+                Ui.click(ep, "saveBtn_Click");
+
+                EditMeterProfile emp = Ui.open<EditMeterProfile>();
+                Ui.get<RadioButton>(emp, "pocketRadio").Checked = true;
+                Ui.get<TextBox>(emp, "serialNum").Text = "A77";
+                Ui.get<TextBox>(emp, "meterName").Text = meter;
+                Ui.get<ComboBox>(emp, "bloodGlucUnitCombo").SelectedItem = "mg/dL";
+                Ui.click(emp, "saveBtn_Click");
+
+                Assert.Null(Ui.open<HomePage>());
+                Assert.True(emp.Visible);
+            });
+            Assert.Equal(0, TestDb.count("Meter_Info where MeterName = @p0", meter));
+        }
+
+        [Fact]
         public void createProfile_withEmptyFields_listsTheErrors_andGoesNoFurther()
         {
             Ui.run(() =>

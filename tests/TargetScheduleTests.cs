@@ -80,7 +80,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void setTarget_newMmolUser_getsTheDefaultsInMmol_andSavesThemWithItsUnit()
+        public void setTarget_newMmolUser_getsTheDefaultsInMmol_andSavesThemWithItsUnit_thenShowsThemWithOneDecimal()
         {
             int uid = TestDb.newUser(TestDb.unique("Ana"));
             Ui.run(() =>
@@ -89,6 +89,11 @@ namespace PrilaLio.Tests
                 Assert.Equal(new[] { 3.9m, 7.2m, 7.8m, 10m, 3.9m, 7.2m, 7.8m, 10m, 3.9m, 7.2m, 7.8m, 10m, 3.9m, 7.2m }, boxes(st));
                 Assert.Equal(new[] { 2m, 33m }, new[] { box(st, "minBefBreak").Minimum, box(st, "minBefBreak").Maximum });
                 Ui.click(st, "saveBGTarget_Click");
+
+                Ui.click(Ui.open<HomePage>(), "targetBtn_Click");
+                st = Ui.open<SetTarget>();
+                Assert.Equal(3.9m, box(st, "minBefBreak").Value);
+                Assert.Equal(1, box(st, "maxNight").DecimalPlaces);
             });
             Assert.Equal(1, TestDb.count("User_BG_Target where userId = @p0 and MinBeforeBreakfast = 3.9 and MaxAfterBreakfast = 10 and Unit = 'mmol/L'", uid));
         }
