@@ -21,6 +21,24 @@ namespace PrilaLio.Tests
             Ui.get<TextBox>(sp, "zipCode").Text = zip;
         }
 
+        private static void fillProfile(EditProfile ep, string fN)
+        {
+            Ui.get<TextBox>(ep, "firstName").Text = fN;
+            Ui.get<TextBox>(ep, "lastName").Text = "Pérez";
+            Ui.get<DateTimePicker>(ep, "dobPicker").Value = born;
+            Ui.get<TextBox>(ep, "zipCode").Text = "28001";
+            Ui.get<NumericUpDown>(ep, "bgTests").Value = 3;
+            Ui.get<ComboBox>(ep, "diabetesType").SelectedItem = "Tipo 2";
+        }
+
+        private static void fillMeter(EditMeterProfile emp, string meter, string unit)
+        {
+            Ui.get<RadioButton>(emp, "pocketRadio").Checked = true;
+            Ui.get<TextBox>(emp, "serialNum").Text = "A77";
+            Ui.get<TextBox>(emp, "meterName").Text = meter;
+            Ui.get<ComboBox>(emp, "bloodGlucUnitCombo").SelectedItem = unit;
+        }
+
         [Fact]
         public void signIn_findsTheUserWhateverTheCase_andOpensPickMeterWithTheUsersMeters()
         {
@@ -70,20 +88,12 @@ namespace PrilaLio.Tests
                 StartPage sp = Ui.show(new StartPage());
                 Ui.click(sp, "createProfileBtn_Click");
                 EditProfile ep = Ui.open<EditProfile>();
-                Ui.get<TextBox>(ep, "firstName").Text = fN;
-                Ui.get<TextBox>(ep, "lastName").Text = "Pérez";
-                Ui.get<DateTimePicker>(ep, "dobPicker").Value = born;
-                Ui.get<TextBox>(ep, "zipCode").Text = "28001";
-                Ui.get<NumericUpDown>(ep, "bgTests").Value = 3;
-                Ui.get<ComboBox>(ep, "diabetesType").SelectedItem = "Tipo 2";
+                fillProfile(ep, fN);
                 Ui.click(ep, "saveBtn_Click");
 
                 EditMeterProfile emp = Ui.open<EditMeterProfile>();
                 Assert.Equal(0, TestDb.count("Profile_Info where FirstName = @p0", fN));
-                Ui.get<RadioButton>(emp, "pocketRadio").Checked = true;
-                Ui.get<TextBox>(emp, "serialNum").Text = "A77";
-                Ui.get<TextBox>(emp, "meterName").Text = meter;
-                Ui.get<ComboBox>(emp, "bloodGlucUnitCombo").SelectedItem = "mmol/L";
+                fillMeter(emp, meter, "mmol/L");
                 Ui.click(emp, "saveBtn_Click");
 
                 int uid = Convert.ToInt32(TestDb.exec("select UserId from Profile_Info where FirstName = @p0 and LastName = 'Pérez' and DateOfBirth = @p1 and Zip = '28001' and BgTests = '3' and TypeOfDiabetes = 'Tipo 2'", fN, born));
@@ -108,18 +118,11 @@ namespace PrilaLio.Tests
                 ep.setPorts(SerialPort.GetPortNames());
                 Ui.show(ep);
                 // longer than the FirstName column, so the database refuses the profile
-                Ui.get<TextBox>(ep, "firstName").Text = new string('a', 60);
-                Ui.get<TextBox>(ep, "lastName").Text = "Pérez";
-                Ui.get<DateTimePicker>(ep, "dobPicker").Value = born;
-                Ui.get<TextBox>(ep, "zipCode").Text = "28001";
-                Ui.get<ComboBox>(ep, "diabetesType").SelectedItem = "Tipo 2";
+                fillProfile(ep, new string('a', 60));
                 Ui.click(ep, "saveBtn_Click");
 
                 EditMeterProfile emp = Ui.open<EditMeterProfile>();
-                Ui.get<RadioButton>(emp, "pocketRadio").Checked = true;
-                Ui.get<TextBox>(emp, "serialNum").Text = "A77";
-                Ui.get<TextBox>(emp, "meterName").Text = meter;
-                Ui.get<ComboBox>(emp, "bloodGlucUnitCombo").SelectedItem = "mg/dL";
+                fillMeter(emp, meter, "mg/dL");
                 Ui.click(emp, "saveBtn_Click");
 
                 Assert.Null(Ui.open<HomePage>());
