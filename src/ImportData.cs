@@ -565,17 +565,17 @@ namespace PrilaLio
             // port, COM4.
             string[] ports = SerialPort.GetPortNames();
            
-            bool inside = false;
+            bool handled = false;
             int i=0;
 
             //if one port was added after plugging in meter, find out which one was added and set it as global port name
             if((ports.Length - beforePorts.Length)==1)
             {
-                foreach (string p2 in ports)
+                foreach (string port in ports)
                 {
-                    if (!beforePorts.Contains(p2))
+                    if (!beforePorts.Contains(port))
                     {
-                        portName = p2;
+                        portName = port;
                         Debug.WriteLine(portName);
                     }
 
@@ -588,7 +588,7 @@ namespace PrilaLio
             if (ports.Length-beforePorts.Length > 1) // it can't handle more than one meter
             {
                 MessageBox.Show("No se pudo conectar al glucómetro. Por favor, asegúrese de que ningún otro dispositivo este conectado a la computadora excepto el glucómetro. Por favor, asegúrese de que sólo un glucómetro este conectado a la vez.", "Atención");
-                inside = true;
+                handled = true;
                 importReadingsBtn.Enabled = true;
                    
             }
@@ -633,13 +633,13 @@ namespace PrilaLio
                 checkImportStatus.Enabled = true;
                 // set the Dispose Event  
                 checkImportStatus.Disposed += new EventHandler(timer_Disposed);
-                inside = true;                 
+                handled = true;                 
 
             }
 
             // We first checked for Serial meter ports, if no serial meter found, then check if an USB HID meter is there
             // (not after the refusal above)
-            else if (!inside && Hid_Meters.FindTheHid())
+            else if (!handled && Hid_Meters.FindTheHid())
             {
                 typeOfDevice = "hid";
 
@@ -665,12 +665,12 @@ namespace PrilaLio
                 checkImportStatus.Enabled = true;
                 // set the Dispose Event  
                 checkImportStatus.Disposed += new EventHandler(timer_Disposed);
-                inside = true;
+                handled = true;
 
             }
 
             //if no meter found at all
-            if (!inside)
+            if (!handled)
             {
                 MessageBox.Show("Ningún glucómetro detectado. Favor asegúrese de conectar su glucómetro ", " Atención");
                 importReadingsBtn.Enabled = true;
@@ -719,32 +719,32 @@ namespace PrilaLio
                 importInstructionsVideo.close();
                 if (userUnit.Equals("mg/dL"))
                 {
-                    BloodGlucoseReport form3 = new BloodGlucoseReport(); //create new form instance
+                    BloodGlucoseReport report = new BloodGlucoseReport(); //create new form instance
                     
                     // close all windows when closed
-                    form3.FormClosed += new
+                    report.FormClosed += new
                         FormClosedEventHandler(closeAllForms);
 
                     //skip homepage and generate reports without choosing report so it looks fast for user
-                    form3.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                    form3.setPorts(beforePorts);
+                    report.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                    report.setPorts(beforePorts);
                     this.Hide();
-                    form3.Show();
+                    report.Show();
                 }
                 
                 if (userUnit.Equals("mmol/L"))
                 {
-                    BloodGlucoseReports form3 = new BloodGlucoseReports(); //create new form instance
+                    BloodGlucoseReports report = new BloodGlucoseReports(); //create new form instance
                     
                     // close all windows when closed
-                    form3.FormClosed += new
+                    report.FormClosed += new
                         FormClosedEventHandler(closeAllForms);
 
                     //skip homepage and generate reports without choosing report so it looks fast for user
-                    form3.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                    form3.setPorts(beforePorts);
+                    report.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                    report.setPorts(beforePorts);
                     this.Hide();
-                    form3.Show();
+                    report.Show();
                 }
                
             }
@@ -752,15 +752,15 @@ namespace PrilaLio
             {
                 
                 importInstructionsVideo.close();
-                HomePage form2 = new HomePage(); //create new form instance
+                HomePage homePage = new HomePage(); //create new form instance
                 // close all windows when closed
-                form2.FormClosed += new
+                homePage.FormClosed += new
                     FormClosedEventHandler(closeAllForms);
 
                 //data wasn't imported, so go to homepage
-                form2.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                form2.setPorts(beforePorts);
-                form2.Show();
+                homePage.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                homePage.setPorts(beforePorts);
+                homePage.Show();
             }
 
             
@@ -911,48 +911,48 @@ namespace PrilaLio
         private void homeBtn_Click(object sender, EventArgs e)
         {
             importInstructionsVideo.close();
-            HomePage form2 = new HomePage(); //create new form instance
+            HomePage homePage = new HomePage(); //create new form instance
             
             //close all when finished
-            form2.FormClosed += new
+            homePage.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form2.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form2.setPorts(beforePorts);
+            homePage.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            homePage.setPorts(beforePorts);
             
             this.Hide();
-            form2.Show();
+            homePage.Show();
         }
 
         private void editProfile_Click(object sender, EventArgs e)
         {
-            EditProfile form15 = new EditProfile(); //create new form instance
+            EditProfile editProfileForm = new EditProfile(); //create new form instance
             
             //close all when finished
-            form15.FormClosed += new
+            editProfileForm.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form15.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form15.setFlag("edit");
-            form15.setPorts(beforePorts);
+            editProfileForm.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            editProfileForm.setFlag("edit");
+            editProfileForm.setPorts(beforePorts);
             this.Hide();
-            form15.Show();
+            editProfileForm.Show();
         }
 
         private void addNewMeter_Click(object sender, EventArgs e)
         {
-            EditMeterProfile form19 = new EditMeterProfile(); //create new form instance
+            EditMeterProfile addMeterForm = new EditMeterProfile(); //create new form instance
             
             //close all when finished
-            form19.FormClosed += new
+            addMeterForm.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form19.setUserInfo(uid, fName, lName, zip, dob, "", selMeter, userUnit, mType);
-            form19.setFlag("add");
-            form19.setPorts(beforePorts);
-            form19.setPorts(beforePorts);
+            addMeterForm.setUserInfo(uid, fName, lName, zip, dob, "", selMeter, userUnit, mType);
+            addMeterForm.setFlag("add");
+            addMeterForm.setPorts(beforePorts);
+            addMeterForm.setPorts(beforePorts);
             this.Hide();
-            form19.Show();
+            addMeterForm.Show();
         }
 
         private void deleteProfile_Click(object sender, EventArgs e)
@@ -982,63 +982,63 @@ namespace PrilaLio
         {
             if (userUnit.Equals("mg/dL"))
             {
-                BloodGlucoseReport form3 = new BloodGlucoseReport(); //create new form instance
+                BloodGlucoseReport report = new BloodGlucoseReport(); //create new form instance
                 
                 // close all windows when closed
-                form3.FormClosed += new
+                report.FormClosed += new
                     FormClosedEventHandler(closeAllForms);
                 
-                form3.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                form3.setPorts(beforePorts);
+                report.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                report.setPorts(beforePorts);
                 
                 this.Hide();
-                form3.Show();
+                report.Show();
             }
 
             if (userUnit.Equals("mmol/L"))
             {
-                BloodGlucoseReports form3 = new BloodGlucoseReports(); //create new form instance
+                BloodGlucoseReports report = new BloodGlucoseReports(); //create new form instance
                 
                 // close all windows when closed
-                form3.FormClosed += new
+                report.FormClosed += new
                     FormClosedEventHandler(closeAllForms);
                 
-                form3.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                form3.setPorts(beforePorts);
+                report.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                report.setPorts(beforePorts);
                 
                 this.Hide();
-                form3.Show();
+                report.Show();
             }
         }
 
         private void mealTimeTrends_Click(object sender, EventArgs e)
         {
-            LineGraph form6 = new LineGraph(); //create new form instance
+            LineGraph lineGraph = new LineGraph(); //create new form instance
             
             // close all windows when closed
-            form6.FormClosed += new
+            lineGraph.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form6.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form6.setPorts(beforePorts);
+            lineGraph.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            lineGraph.setPorts(beforePorts);
             
             this.Hide();
-            form6.Show();
+            lineGraph.Show();
         }
 
         private void averageDailyTrends_Click(object sender, EventArgs e)
         {
-            BasicGraph form5 = new BasicGraph(); //create new form instance
+            BasicGraph basicGraph = new BasicGraph(); //create new form instance
             
             // close all windows when closed
-            form5.FormClosed += new
+            basicGraph.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form5.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form5.setPorts(beforePorts);
+            basicGraph.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            basicGraph.setPorts(beforePorts);
             
             this.Hide();
-            form5.Show();
+            basicGraph.Show();
         }
 
         private void pdfUserGuide_Click(object sender, EventArgs e)
@@ -1105,47 +1105,47 @@ namespace PrilaLio
 
         private void logBtn_Click(object sender, EventArgs e)
         {
-            LogBook form4 = new LogBook(); //create new form instance
+            LogBook logBook = new LogBook(); //create new form instance
             
             // close all windows when closed
-            form4.FormClosed += new
+            logBook.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form4.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form4.setPorts(beforePorts);
+            logBook.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            logBook.setPorts(beforePorts);
             
             this.Hide();
-            form4.Show();
+            logBook.Show();
         }
 
         private void targetBtn_Click(object sender, EventArgs e)
         {
-            SetTarget form7 = new SetTarget(); //create new form instance
+            SetTarget targetForm = new SetTarget(); //create new form instance
             
             // close all windows when closed
-            form7.FormClosed += new
+            targetForm.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form7.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form7.setPorts(beforePorts);
+            targetForm.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            targetForm.setPorts(beforePorts);
            
             this.Hide();
-            form7.Show();
+            targetForm.Show();
         }
 
         private void scheduleBtn_Click(object sender, EventArgs e)
         {
-            SetSchedule form8 = new SetSchedule(); //create new form instance
+            SetSchedule scheduleForm = new SetSchedule(); //create new form instance
             
             // close all windows when closed
-            form8.FormClosed += new
+            scheduleForm.FormClosed += new
                 FormClosedEventHandler(closeAllForms);
             
-            form8.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            form8.setPorts(beforePorts);
+            scheduleForm.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            scheduleForm.setPorts(beforePorts);
             
             this.Hide();
-            form8.Show();
+            scheduleForm.Show();
         }
 
         private void lgoutBtn_Click(object sender, EventArgs e)
