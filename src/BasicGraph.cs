@@ -983,10 +983,6 @@ namespace PrilaLio
 
             try
             {
-                System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
-                pd.DefaultPageSettings.Landscape = true;
-                int height = lineChart.Height;
-                int width = lineChart.Width;
                 // Passing true shows the print dialog before printing. Any failure, including no
                 // printer, ends in the message below.
                 this.lineChart.Printing.Print(true);
@@ -1060,18 +1056,15 @@ namespace PrilaLio
             /* If DataReader returns some results */
             if (!dataResults.ToString().Equals(""))
             {
-                var dataSet = dataResults.ToString();
-
-                var lines = dataSet.Split(new[] { '\n' });
+                var lines = dataResults.ToString().Split(new[] { '\n' });
 
                 // A first line of only "#" means both min and max came back empty, so the user has
                 // no readings for this meter.
                 if (!lines[0].Equals("#"))
                 {
-                    var l = lines[0];
                     // Each row's columns are separated by '#'. Given "A#B", entries[0] is the
                     // first reading date and entries[1] the last.
-                    var entries = l.Split(new[] { '#' });
+                    var entries = lines[0].Split(new[] { '#' });
 
                     minDateLabel.Text = "Fecha de mi primera lectura: " + entries[0];
                     minDateLabel.Visible = true;
@@ -1114,12 +1107,12 @@ namespace PrilaLio
                 // below to collect the dates for the target line.
                 lineChart.DataBind();
 
-                foreach (var POINT
+                foreach (var point
                     in
 
                     lineChart.Series[0].Points)
                 {
-                    POINT.IsValueShownAsLabel = true;
+                    point.IsValueShownAsLabel = true;
                 }//foreach ends
 
 
@@ -1209,57 +1202,53 @@ namespace PrilaLio
             var k = 0;
 
             bool targetSetFlag = false;    //flag to determine if target is set. Initalized as "false"
-            var uTarget = 0.00;
-            var uTargetMmol = 0.00;
 
             Debug.WriteLine(query);
-            var myConnection1 = new SqlConnection(conStr);
+            var targetConnection = new SqlConnection(conStr);
 
 
-            var cmd1 = new SqlCommand(query, myConnection1);
+            var targetCmd = new SqlCommand(query, targetConnection);
 
             // This open sits outside the try below. A connection failure therefore surfaces in
             // drawGraph's catch, which shows the error box.
-            if (myConnection1.State == ConnectionState.Open)
+            if (targetConnection.State == ConnectionState.Open)
             {
-                myConnection1.Close();
-                myConnection1.Open();
+                targetConnection.Close();
+                targetConnection.Open();
             }
             else
-                myConnection1.Open();
+                targetConnection.Open();
 
             try
             {
-                var dr1 = cmd1.ExecuteReader();
+                var targetReader = targetCmd.ExecuteReader();
 
-                if (dr1.HasRows)
+                if (targetReader.HasRows)
                 {
 
-                    while (dr1.Read())
+                    while (targetReader.Read())
                     {
                         for (var i = 0; i < size; i++)
                         {
                             // Every point gets the same target. If several target rows come back,
                             // the last one wins.
-                            targetArray[i] = Convert.ToDouble(dr1[1]);
+                            targetArray[i] = Convert.ToDouble(targetReader[1]);
 
                         }//for ends
 
                         targetSetFlag = true;
                         // Column 0 is the unit the target was stored in. It is converted only when
                         // that differs from the user's unit.
-                        if (!userUnit.Equals(dr1[0].ToString()))
+                        if (!userUnit.Equals(targetReader[0].ToString()))
                         {
                             if (userUnit.Equals("mg/dL"))
                             {
-                                uTarget = Math.Round((uTarget * 18), 1);
                                 for (k = 0; k < size; k++)
                                     targetArray[k] = Math.Round((targetArray[k] * 18), 1);
 
                             }
                             if (userUnit.Equals("mmol/L"))
                             {
-                                uTargetMmol = Math.Round((uTargetMmol / 18), 1);
                                 for (k = 0; k < size; k++)
                                     targetArray[k] = Math.Round((targetArray[k] / 18), 1);
 
@@ -1280,7 +1269,7 @@ namespace PrilaLio
 
             finally
             {
-                myConnection1.Close();
+                targetConnection.Close();
             }
 
             //if target has been set
@@ -1374,9 +1363,7 @@ namespace PrilaLio
                 // user set higher.
                 if (toDate < fromDate)
                 {
-                    DateTime temp = new DateTime();
-
-                    temp = fromDate;
+                    DateTime temp = fromDate;
 
                     fromDate = toDate;
 
@@ -1546,26 +1533,26 @@ namespace PrilaLio
         {
             if (userUnit.Equals("mg/dL"))
             {
-                var lineGraph = new BloodGlucoseReport();
+                var bgReport = new BloodGlucoseReport();
 
-                lineGraph.FormClosed += closeAllForms;
+                bgReport.FormClosed += closeAllForms;
 
-                lineGraph.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                lineGraph.setPorts(beforePorts);
+                bgReport.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                bgReport.setPorts(beforePorts);
                 this.Hide();
-                lineGraph.Show();
+                bgReport.Show();
             }
             if (userUnit.Equals("mmol/L"))
             {
                 // The mmol/L report is a separate form from the mg/dL one.
-                var lineGraph = new BloodGlucoseReports();
+                var bgReport = new BloodGlucoseReports();
 
-                lineGraph.FormClosed += closeAllForms;
+                bgReport.FormClosed += closeAllForms;
 
-                lineGraph.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-                lineGraph.setPorts(beforePorts);
+                bgReport.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+                bgReport.setPorts(beforePorts);
                 this.Hide();
-                lineGraph.Show();
+                bgReport.Show();
 
             }//="mmol/L" ends
         }//BloodGlucoseReports() ends

@@ -206,8 +206,7 @@ namespace PrilaLio
                 // would return no rows.
                 if(toDate < fromDate)
                 {
-                    DateTime tempDateTime = new DateTime();
-                    tempDateTime = fromDate;
+                    DateTime tempDateTime = fromDate;
                     fromDate = toDate;
                     toDate = tempDateTime;
                 }

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Configuration;
 using System.Diagnostics;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Drawing.Printing;
 
 namespace PrilaLio
 {
@@ -196,8 +195,7 @@ namespace PrilaLio
                 // swapped to keep fromDate the earlier one.
                 if (toDate < fromDate)
                 {
-                    DateTime dtemp = new DateTime();
-                    dtemp = fromDate;
+                    DateTime dtemp = fromDate;
                     fromDate = toDate;
                     toDate = dtemp;
                 }
@@ -315,10 +313,6 @@ namespace PrilaLio
         {
             try
             {
-                PrintDocument p = new PrintDocument();
-                p.DefaultPageSettings.Landscape = true;
-                int chartHeight = lineChart.Height;
-                int chartWidth = lineChart.Width;
                 // Print(true) shows the print dialog first. Any printing error shows the same
                 // message.
                 lineChart.Printing.Print(true);
@@ -412,7 +406,7 @@ namespace PrilaLio
             double[] minTarget = new double[size];
             double[] maxTarget = new double[size];
             int i = 0;
-            bool flag = false;
+            bool targetSetFlag = false;
             double minTgt = 0.0;
             double maxTgt = 0.0;
             bool segmentFlag = false;
@@ -428,8 +422,8 @@ namespace PrilaLio
                 sqlCon.Close();
                 sqlCon.Open();
             }
-            // Read errors are only logged. In that case flag stays false and the "targets not set"
-            // labels are shown instead.
+            // Read errors are only logged. In that case targetSetFlag stays false and the
+            // "targets not set" labels are shown instead.
             try
             {
                 SqlDataReader myReader = sqlCmdSel.ExecuteReader();
@@ -447,7 +441,7 @@ namespace PrilaLio
                             minTarget[j] = minTgt;
                             maxTarget[j] = maxTgt;
                         }
-                        flag = true;
+                        targetSetFlag = true;
 
                         // Targets stored in the other unit are converted by the factor 18: 4.0
                         // mmol/L becomes 72 mg/dL, and 180 mg/dL becomes 10.0 mmol/L. Both the
@@ -488,7 +482,7 @@ namespace PrilaLio
                 sqlCon.Close();
             }
 
-            if (flag == true)
+            if (targetSetFlag == true)
             {
                 lineChart.Series[1].Points.DataBindXY(datesArray, new System.Collections.IEnumerable[] { minTarget });
                 lineChart.Series[2].Points.DataBindXY(datesArray, new System.Collections.IEnumerable[] { maxTarget });
@@ -496,14 +490,12 @@ namespace PrilaLio
                 // first. Labelling only the first point shows each constant target once.
                 if (lineChart.Series[1].Points.Count > 0)
                 {
-                    DataPoint point1 = lineChart.Series[1].Points[0];
-                    point1.IsValueShownAsLabel = true;
+                    lineChart.Series[1].Points[0].IsValueShownAsLabel = true;
                     lineChart.Series[1].LabelBackColor = Color.AliceBlue;
                 }
                 if (lineChart.Series[2].Points.Count > 0)
                 {
-                    DataPoint point2 = lineChart.Series[2].Points[0];
-                    point2.IsValueShownAsLabel = true;
+                    lineChart.Series[2].Points[0].IsValueShownAsLabel = true;
                     lineChart.Series[2].LabelBackColor = Color.AliceBlue;
                 }
                 if (segmentFlag == true)
