@@ -95,17 +95,17 @@ namespace PrilaLio
         private void saveBGTarget_Click(object sender, EventArgs e)
         {
 
-            String sqlStatemet = "";
+            String sqlStatement = "";
             // The only value other than 0 passed to checkUserTarget in this form.
             flag = 1;
             // Mean of all 14 boxes, divided as decimal before conversion. With the mg/dL defaults,
             // 3 × (70+130+140+180) + (70+130) = 1760, and 1760 / 14 = 125.714…
-            double avgTarget = Convert.ToDouble((minBefBreakList.Value + maxBefBreakList.Value + minAftBreakList.Value + maxAftBreakList.Value + minBefLunchList.Value + maxBefLunchList.Value + minAftLunchList.Value + maxAftLunchList.Value + minBefDinnerList.Value + maxBefDinnerList.Value + minAftDinnerList.Value + maxAftDinnerList.Value + minNightList.Value + maxNightList.Value)/(decimal)14);
+            double avgTarget = Convert.ToDouble((minBefBreakList.Value + maxBefBreakList.Value + minAftBreakList.Value + maxAftBreakList.Value + minBefLunchList.Value + maxBefLunchList.Value + minAftLunchList.Value + maxAftLunchList.Value + minBefDinnerList.Value + maxBefDinnerList.Value + minAftDinnerList.Value + maxAftDinnerList.Value + minNightList.Value + maxNightList.Value) / 14);
             // Passing 1 skips loading stored values into the boxes. The result only chooses the
             // statement: true means no row exists for uid, so insert; false means update.
             if (checkUserTarget(flag) == true)
             {
-                sqlStatemet = "Insert into User_BG_Target (userId,MinBeforeBreakfast, MaxBeforeBreakfast, MinAfterBreakfast, " +
+                sqlStatement = "Insert into User_BG_Target (userId,MinBeforeBreakfast, MaxBeforeBreakfast, MinAfterBreakfast, " +
                         "MaxAfterBreakfast, MinBeforeLunch, MaxBeforeLunch, MinAfterLunch, MaxAfterLunch, MinBeforeDinner, MaxBeforeDinner, " +
                         "MinAfterDinner,MaxAfterDinner, MinNight, MaxNight, Unit, AvgTarget)" +
                         "values('" + uid + "','" + minBefBreakList.Value + "','" + maxBefBreakList.Value + "','" + minAftBreakList.Value + "','" +
@@ -117,7 +117,7 @@ namespace PrilaLio
             {
                 // An update stores AvgTarget rounded to one decimal (125.7 in the example above).
                 // An insert stores the unrounded double.
-                sqlStatemet = "Update User_BG_Target set MinBeforeBreakfast = '" + minBefBreakList.Value + "', MaxBeforeBreakfast = '" + maxBefBreakList.Value +
+                sqlStatement = "Update User_BG_Target set MinBeforeBreakfast = '" + minBefBreakList.Value + "', MaxBeforeBreakfast = '" + maxBefBreakList.Value +
                     "', MinAfterBreakfast = '" + minAftBreakList.Value + "', MaxAfterBreakfast = '" + maxAftBreakList.Value +
                     "', MinBeforeLunch = '" + minBefLunchList.Value + "', MaxBeforeLunch = '" + maxBefLunchList.Value + "', MinAfterLunch = '" + minAftLunchList.Value +
                     "', MaxAfterLunch = '" + maxAftLunchList.Value + "', MinBeforeDinner = '" + minBefDinnerList.Value + "', MaxBeforeDinner = '" + maxBefDinnerList.Value +
@@ -129,10 +129,10 @@ namespace PrilaLio
 
             // Debug.WriteLine is compiled only into DEBUG builds, so release builds log nothing
             // here.
-            System.Diagnostics.Debug.WriteLine(sqlStatemet);
+            System.Diagnostics.Debug.WriteLine(sqlStatement);
 
             //executes SQL statement
-            if (dbConnection.connectToDB(sqlStatemet))
+            if (dbConnection.connectToDB(sqlStatement))
             {
                 // Navigation happens only when the statement succeeds. Otherwise the form stays
                 // open with its current values and shows no message.
@@ -156,24 +156,24 @@ namespace PrilaLio
             bool newTarget = true;
             // uid is written as a quoted literal, so the comparison depends on how the database
             // treats a string against the userId column.
-            String sqlStatemet = "Select * from User_BG_Target where userId = '" + uid + "'";
-            StringBuilder userT = rd.select(sqlStatemet);
+            String sqlStatement = "Select * from User_BG_Target where userId = '" + uid + "'";
+            StringBuilder userTarget = rd.select(sqlStatement);
 
             //if user has prior target records
-            if (!userT.ToString().Equals(""))
+            if (!userTarget.ToString().Equals(""))
             {
                 //assigns value to variable newTarget letting next code block to know to use update
                 newTarget = false;
                 if (load == 0)
                 {
                     // Only the first row is used, even if the query returns several.
-                    String[] blda = (userT.ToString().Split('\n'));
-                    String[] targetData = blda[0].Split('#');
+                    String[] targetRows = userTarget.ToString().Split('\n');
+                    String[] targetData = targetRows[0].Split('#');
 
                     // Index 16 of a stored row holds its unit, and indexes 2 to 15 hold the 14
                     // targets in the same order as the insert's column list. A row needs at least
                     // 17 '#'-separated fields.
-                    if (userUnit.Equals(targetData[16].ToString()))
+                    if (userUnit.Equals(targetData[16]))
                     {
                         // Without one decimal place the boxes would show 7.2 mmol/L as 7.
                         if (userUnit.Equals("mmol/L"))
@@ -292,60 +292,60 @@ namespace PrilaLio
                     minBefBreakList.DecimalPlaces = 1;
                     // These defaults are the mg/dL defaults divided by 18: 70 → 3.9, 130 → 7.2,
                     // 140 → 7.8, 180 → 10.
-                    minBefBreakList.Value = Convert.ToDecimal(3.9);
-                    minBefBreakList.Minimum = (decimal)2.0;
-                    minBefBreakList.Maximum = (decimal)33.0;
-                    maxBefBreakList.Value = Convert.ToDecimal(7.2);
-                    maxBefBreakList.Minimum = (decimal)2.0;
-                    maxBefBreakList.Maximum = (decimal)33.0;
+                    minBefBreakList.Value = 3.9m;
+                    minBefBreakList.Minimum = 2m;
+                    minBefBreakList.Maximum = 33m;
+                    maxBefBreakList.Value = 7.2m;
+                    maxBefBreakList.Minimum = 2m;
+                    maxBefBreakList.Maximum = 33m;
                     maxBefBreakList.DecimalPlaces = 1;
-                    minAftBreakList.Value = Convert.ToDecimal(7.8);
-                    minAftBreakList.Minimum = (decimal)2.0;
-                    minAftBreakList.Maximum = (decimal)33.0;
+                    minAftBreakList.Value = 7.8m;
+                    minAftBreakList.Minimum = 2m;
+                    minAftBreakList.Maximum = 33m;
                     minAftBreakList.DecimalPlaces = 1;
                     maxAftBreakList.Value = 10;
-                    maxAftBreakList.Minimum = (decimal)2.0;
-                    maxAftBreakList.Maximum = (decimal)33.0;
+                    maxAftBreakList.Minimum = 2m;
+                    maxAftBreakList.Maximum = 33m;
                     maxAftBreakList.DecimalPlaces = 1;
-                    minBefLunchList.Value = Convert.ToDecimal(3.9);
-                    minBefLunchList.Minimum = (decimal)2.0;
-                    minBefLunchList.Maximum = (decimal)33.0;
+                    minBefLunchList.Value = 3.9m;
+                    minBefLunchList.Minimum = 2m;
+                    minBefLunchList.Maximum = 33m;
                     minBefLunchList.DecimalPlaces = 1;
-                    maxBefLunchList.Value = Convert.ToDecimal(7.2);
-                    maxBefLunchList.Minimum = (decimal)2.0;
-                    maxBefLunchList.Maximum = (decimal)33.0;
+                    maxBefLunchList.Value = 7.2m;
+                    maxBefLunchList.Minimum = 2m;
+                    maxBefLunchList.Maximum = 33m;
                     maxBefLunchList.DecimalPlaces = 1;
-                    minAftLunchList.Value = Convert.ToDecimal(7.8);
-                    minAftLunchList.Minimum = (decimal)2.0;
-                    minAftLunchList.Maximum = (decimal)33.0;
+                    minAftLunchList.Value = 7.8m;
+                    minAftLunchList.Minimum = 2m;
+                    minAftLunchList.Maximum = 33m;
                     minAftLunchList.DecimalPlaces = 1;
                     maxAftLunchList.Value = 10;
-                    maxAftLunchList.Minimum = (decimal)2.0;
-                    maxAftLunchList.Maximum = (decimal)33.0;
+                    maxAftLunchList.Minimum = 2m;
+                    maxAftLunchList.Maximum = 33m;
                     maxAftLunchList.DecimalPlaces = 1;
-                    minBefDinnerList.Value = Convert.ToDecimal(3.9);
-                    minBefDinnerList.Minimum = (decimal)2.0;
-                    minBefDinnerList.Maximum = (decimal)33.0;
+                    minBefDinnerList.Value = 3.9m;
+                    minBefDinnerList.Minimum = 2m;
+                    minBefDinnerList.Maximum = 33m;
                     minBefDinnerList.DecimalPlaces = 1;
-                    maxBefDinnerList.Value = Convert.ToDecimal(7.2);
-                    maxBefDinnerList.Minimum = (decimal)2.0;
-                    maxBefDinnerList.Maximum = (decimal)33.0;
+                    maxBefDinnerList.Value = 7.2m;
+                    maxBefDinnerList.Minimum = 2m;
+                    maxBefDinnerList.Maximum = 33m;
                     maxBefDinnerList.DecimalPlaces = 1;
-                    minAftDinnerList.Value = Convert.ToDecimal(7.8);
-                    minAftDinnerList.Minimum = (decimal)2.0;
-                    minAftDinnerList.Maximum = (decimal)33.0;
+                    minAftDinnerList.Value = 7.8m;
+                    minAftDinnerList.Minimum = 2m;
+                    minAftDinnerList.Maximum = 33m;
                     minAftDinnerList.DecimalPlaces = 1;
                     maxAftDinnerList.Value = 10;
-                    maxAftDinnerList.Minimum = (decimal)2.0;
-                    maxAftDinnerList.Maximum = (decimal)33.0;
+                    maxAftDinnerList.Minimum = 2m;
+                    maxAftDinnerList.Maximum = 33m;
                     maxAftDinnerList.DecimalPlaces = 1;
-                    minNightList.Value = Convert.ToDecimal(3.9);
-                    minNightList.Minimum = (decimal)2.0;
-                    minNightList.Maximum = (decimal)33.0;
+                    minNightList.Value = 3.9m;
+                    minNightList.Minimum = 2m;
+                    minNightList.Maximum = 33m;
                     minNightList.DecimalPlaces = 1;
-                    maxNightList.Value = Convert.ToDecimal(7.2);
-                    maxNightList.Minimum = (decimal)2.0;
-                    maxNightList.Maximum = (decimal)33.0;
+                    maxNightList.Value = 7.2m;
+                    maxNightList.Minimum = 2m;
+                    maxNightList.Maximum = 33m;
                     maxNightList.DecimalPlaces = 1;
                 }
             }
@@ -571,12 +571,12 @@ namespace PrilaLio
         //event handler for setting user's schedule
         private void scheduleBtn_Click(object sender, EventArgs e)
         {
-            SetSchedule target = new SetSchedule();
-            target.FormClosed += closeAllForms;
-            target.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-            target.setPorts(beforePorts);
+            SetSchedule schedule = new SetSchedule();
+            schedule.FormClosed += closeAllForms;
+            schedule.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+            schedule.setPorts(beforePorts);
             this.Hide();
-            target.Show();
+            schedule.Show();
         }
 
         //logout and close the app event handler
