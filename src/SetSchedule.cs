@@ -38,7 +38,7 @@ namespace PrilaLio {
         // variable to store userId
         private int uid;
         // variable to decide if inserting into table or updating table
-        private bool unique;
+        private bool newSchedule;
         // variable to store serial ports names
         private string[] beforePorts;
         /// <summary>
@@ -170,9 +170,9 @@ namespace PrilaLio {
                     nightTime = "23:59:00";
                 }
             }
-            // unique is set by checkUserSchedule. It is true when no row was found for this uid,
-            // so the first save inserts and later saves update that row.
-            if (unique) {
+            // newSchedule is set by checkUserSchedule. It is true when no row was found for this
+            // uid, so the first save inserts and later saves update that row.
+            if (newSchedule) {
                 sql = "Insert into User_Schedule (userId, BeforeBreakfast, AfterBreakfast," +
                     "BeforeLunch, AfterLunch, BeforeDinner, AfterDinner, Night) " +
                     "values('" + uid + "','" + bfBreakTime + "','" + afBreakTime + "','"
@@ -202,7 +202,7 @@ namespace PrilaLio {
         /// This method is mainly used to check whether or not the user is setting his schedule for first time or later.
         /// </summary>
         private void checkUserSchedule() {
-            unique = true; // default
+            newSchedule = true; // default
 
             string night = "";
             // select all schedule for selected user
@@ -212,28 +212,28 @@ namespace PrilaLio {
             // An empty result means no saved schedule. The lists then get defaults and the next
             // save inserts.
             if (!sb.ToString().Equals("")) {
-                unique = false;
+                newSchedule = false;
                 // Only the first row is used, with fields split on '#'. The query uses Select *,
                 // so indexes 2 to 8 depend on the column order of User_Schedule.
-                string[] st = sb.ToString().Split('\n');
-                string[] usch = st[0].Split('#');
+                string[] scheduleRows = sb.ToString().Split('\n');
+                string[] scheduleData = scheduleRows[0].Split('#');
                 // Formating string to date time and then selecting just the time portion.
-                befBreakList.Text = Convert.ToDateTime(usch[2].ToString()).ToString("hh:mm tt");
-                aftBreakList.Text = Convert.ToDateTime(usch[3].ToString()).ToString("hh:mm tt");
-                befLunchList.Text = Convert.ToDateTime(usch[4].ToString()).ToString("hh:mm tt");
-                aftLunchList.Text = Convert.ToDateTime(usch[5].ToString()).ToString("hh:mm tt");
-                befDinnerList.Text = Convert.ToDateTime(usch[6].ToString()).ToString("hh:mm tt");
-                aftDinnerList.Text = Convert.ToDateTime(usch[7].ToString()).ToString("hh:mm tt");
+                befBreakList.Text = Convert.ToDateTime(scheduleData[2]).ToString("hh:mm tt");
+                aftBreakList.Text = Convert.ToDateTime(scheduleData[3]).ToString("hh:mm tt");
+                befLunchList.Text = Convert.ToDateTime(scheduleData[4]).ToString("hh:mm tt");
+                aftLunchList.Text = Convert.ToDateTime(scheduleData[5]).ToString("hh:mm tt");
+                befDinnerList.Text = Convert.ToDateTime(scheduleData[6]).ToString("hh:mm tt");
+                aftDinnerList.Text = Convert.ToDateTime(scheduleData[7]).ToString("hh:mm tt");
                 // Night is kept as raw text so the stored "23:59:00" can be turned back into
                 // midnight before display.
-                night = usch[8].ToString();
+                night = scheduleData[8];
                 if (night.Equals("23:59:00")) {
                     night = "00:00:00";
                 }
                 nightList.Text = Convert.ToDateTime(night).ToString("hh:mm tt");
                 // The chart gets the raw stored values, since drawClock maps "23:59:00" to
                 // midnight itself.
-                drawClock(usch[2], usch[3], usch[4], usch[5], usch[6], usch[7], usch[8]);
+                drawClock(scheduleData[2], scheduleData[3], scheduleData[4], scheduleData[5], scheduleData[6], scheduleData[7], scheduleData[8]);
             } else {
                 // Index 2 picks 5:00 AM, 9:00 AM, 11:00 AM, 2:00 PM, 5:00 PM and 8:00 PM, and
                 // index 1 on the night list picks 11:00 PM, matching the sample panel. drawClock
@@ -274,65 +274,65 @@ namespace PrilaLio {
             TimeSpan diff = end.Subtract(start);
             // Only the Hours part of the gap counts and minutes are dropped, which changes nothing
             // while every list item falls on the hour.
-            double difference = System.Convert.ToDouble(diff.Hours);
+            double befBreakHours = diff.Hours;
             // A gap that crosses midnight comes out negative and is wrapped into 0 to 23.
-            if (difference < 0) {
-                difference = 24 + difference;
+            if (befBreakHours < 0) {
+                befBreakHours = 24 + befBreakHours;
             }
             // Point indexes 0 to 6 follow the order the designer adds the data points, so
             // reordering them there would mislabel the slices.
-            showUserSchedule.Series["userScheduleClock"].Points[0].YValues[0] = difference;
+            showUserSchedule.Series["userScheduleClock"].Points[0].YValues[0] = befBreakHours;
 
             start = TimeSpan.Parse(bLunch);
             diff = start.Subtract(end);
-            double difference1 = System.Convert.ToDouble(diff.Hours);
-            if (difference1 < 0) {
-                difference1 = 24 + difference1;
+            double aftBreakHours = diff.Hours;
+            if (aftBreakHours < 0) {
+                aftBreakHours = 24 + aftBreakHours;
             }
-            showUserSchedule.Series["userScheduleClock"].Points[1].YValues[0] = difference1;
+            showUserSchedule.Series["userScheduleClock"].Points[1].YValues[0] = aftBreakHours;
 
             end = TimeSpan.Parse(aLunch);
             diff = end.Subtract(start);
-            double difference2 = System.Convert.ToDouble(diff.Hours);
-            if (difference2 < 0) {
-                difference2 = 24 + difference2;
+            double befLunchHours = diff.Hours;
+            if (befLunchHours < 0) {
+                befLunchHours = 24 + befLunchHours;
             }
-            showUserSchedule.Series["userScheduleClock"].Points[2].YValues[0] = difference2;
+            showUserSchedule.Series["userScheduleClock"].Points[2].YValues[0] = befLunchHours;
 
             start = TimeSpan.Parse(bDin);
             diff = start.Subtract(end);
-            double difference3 = System.Convert.ToDouble(diff.Hours);
-            if (difference3 < 0) {
-                difference3 = 24 + difference3;
+            double aftLunchHours = diff.Hours;
+            if (aftLunchHours < 0) {
+                aftLunchHours = 24 + aftLunchHours;
             }
-            showUserSchedule.Series["userScheduleClock"].Points[3].YValues[0] = difference3;
+            showUserSchedule.Series["userScheduleClock"].Points[3].YValues[0] = aftLunchHours;
 
             end = TimeSpan.Parse(aDin);
             diff = end.Subtract(start);
-            double difference4 = System.Convert.ToDouble(diff.Hours);
-            if (difference4 < 0) {
-                difference4 = 24 + difference4;
+            double befDinnerHours = diff.Hours;
+            if (befDinnerHours < 0) {
+                befDinnerHours = 24 + befDinnerHours;
             }
-            showUserSchedule.Series["userScheduleClock"].Points[4].YValues[0] = difference4;
+            showUserSchedule.Series["userScheduleClock"].Points[4].YValues[0] = befDinnerHours;
 
             start = TimeSpan.Parse(nt);
             diff = start.Subtract(end);
-            double difference5 = System.Convert.ToDouble(diff.Hours);
-            if (difference5 < 0) {
-                difference5 = 24 + difference5;
+            double aftDinnerHours = diff.Hours;
+            if (aftDinnerHours < 0) {
+                aftDinnerHours = 24 + aftDinnerHours;
             }
-            showUserSchedule.Series["userScheduleClock"].Points[5].YValues[0] = difference5;
+            showUserSchedule.Series["userScheduleClock"].Points[5].YValues[0] = aftDinnerHours;
 
             // Night back to before breakfast usually crosses midnight, e.g. 23:00 to 5:00 gives
             // -18, then 6. With the default times the slices are 4, 2, 3, 3, 3, 3 and 6, which add
             // up to 24.
             end = TimeSpan.Parse(bBreak);
             diff = end.Subtract(start);
-            double difference6 = System.Convert.ToDouble(diff.Hours);
-            if (difference6 < 0) {
-                difference6 = 24 + difference6;
+            double nightHours = diff.Hours;
+            if (nightHours < 0) {
+                nightHours = 24 + nightHours;
             }
-            showUserSchedule.Series["userScheduleClock"].Points[6].YValues[0] = difference6;
+            showUserSchedule.Series["userScheduleClock"].Points[6].YValues[0] = nightHours;
             this.Refresh();
         }
 
