@@ -163,7 +163,7 @@ namespace PrilaLio
 
 			private void saveBtn_Click(object sender, EventArgs e)
 			{
-				string insertNewMeterQuery = "";
+				string meterQuery = "";
 				bool proceed = false;
 
 				//validate fields before saving/inserting
@@ -177,8 +177,8 @@ namespace PrilaLio
 					{
 						// The row is found by the meter name passed in through setUserInfo. The
 						// name box is hidden in edit mode, so MeterName itself never changes here.
-						insertNewMeterQuery = "Update Meter_Info Set MeterType = '" + meter + "', SerialNumber ='" + escapeSql(serialNum.Text) + "',BgUnit='" + escapeSql(bloodGlucUnitCombo.Text) + "' where userId = '" + uid + "' and MeterName = '" + escapeSql(selMeter) + "'";
-						if (dbConnection.connectToDB(insertNewMeterQuery))
+						meterQuery = "Update Meter_Info Set MeterType = '" + meter + "', SerialNumber ='" + escapeSql(serialNum.Text) + "',BgUnit='" + escapeSql(bloodGlucUnitCombo.Text) + "' where userId = '" + uid + "' and MeterName = '" + escapeSql(selMeter) + "'";
+						if (dbConnection.connectToDB(meterQuery))
 							proceed = true;
 					}
 
@@ -187,8 +187,8 @@ namespace PrilaLio
 					{
 						if (meterNameUnique())
 						{
-							insertNewMeterQuery = "Insert into Meter_Info values('" + meter + "','" + escapeSql(serialNum.Text) + "','" + escapeSql(meterName.Text) + "','" + escapeSql(bloodGlucUnitCombo.Text) + "','" + uid + "')";
-							if (dbConnection.connectToDB(insertNewMeterQuery))
+							meterQuery = "Insert into Meter_Info values('" + meter + "','" + escapeSql(serialNum.Text) + "','" + escapeSql(meterName.Text) + "','" + escapeSql(bloodGlucUnitCombo.Text) + "','" + uid + "')";
+							if (dbConnection.connectToDB(meterQuery))
 							{
 								// Runs the lookup again after the insert so that usersMeters and
 								// userMeterUnits include the new meter before they are passed to
@@ -214,9 +214,9 @@ namespace PrilaLio
 						// This must run after the personal profile insert, because the id is read
 						// back from the Profile_Info row that insert creates.
 						uid = getUserId();
-						insertNewMeterQuery = "Insert into Meter_Info values('" + meter + "','" + escapeSql(serialNum.Text) + "','" + escapeSql(meterName.Text) + "','" + escapeSql(bloodGlucUnitCombo.Text) + "','" + uid + "')";
-						Debug.WriteLine(insertNewMeterQuery);
-						success[1] = success[0] && dbConnection.connectToDB(insertNewMeterQuery);
+						meterQuery = "Insert into Meter_Info values('" + meter + "','" + escapeSql(serialNum.Text) + "','" + escapeSql(meterName.Text) + "','" + escapeSql(bloodGlucUnitCombo.Text) + "','" + uid + "')";
+						Debug.WriteLine(meterQuery);
+						success[1] = success[0] && dbConnection.connectToDB(meterQuery);
 						// The meter is stored only when the profile insert succeeded. Continue
 						// only when both inserts report success.
 						if (success[0] && success[1])
@@ -454,12 +454,12 @@ namespace PrilaLio
 			// nothing.
 			if (flag.Equals("edit"))
 			{
-				LineGraph mgm = new LineGraph();
-				mgm.FormClosed += new FormClosedEventHandler(closeAllForms);
-				mgm.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-				mgm.setPorts(beforePorts);
+				LineGraph lineGraph = new LineGraph();
+				lineGraph.FormClosed += new FormClosedEventHandler(closeAllForms);
+				lineGraph.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+				lineGraph.setPorts(beforePorts);
 				this.Hide();
-				mgm.Show();
+				lineGraph.Show();
 			}
 		}
 
@@ -467,12 +467,12 @@ namespace PrilaLio
 		{
 			if (flag.Equals("edit"))
 			{
-				BasicGraph mgm = new BasicGraph();
-				mgm.FormClosed += new FormClosedEventHandler(closeAllForms);
-				mgm.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
-				mgm.setPorts(beforePorts);
+				BasicGraph basicGraph = new BasicGraph();
+				basicGraph.FormClosed += new FormClosedEventHandler(closeAllForms);
+				basicGraph.setUserInfo(uid, fName, lName, zip, dob, selMeter, userUnit, mType);
+				basicGraph.setPorts(beforePorts);
 				this.Hide();
-				mgm.Show();
+				basicGraph.Show();
 			}
 		}
 
