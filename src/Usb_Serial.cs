@@ -157,7 +157,7 @@ namespace PrilaLio
 
         private static void openPort()
         {
-            byte[] returnMsg;
+            byte[] request;
 
             // Preferred and Choice meters skip the 9600 text handshake and go straight to the
             // baud-rate switch below.
@@ -169,7 +169,7 @@ namespace PrilaLio
                 meterPort = new SerialPort(portName, baudRate, Parity.None, 8, StopBits.One);
                 meterPort.Handshake = Handshake.None;
 
-                returnMsg = new byte[] { 0x05 };
+                request = new byte[] { 0x05 };
 
                 // check if port is open before opening port
                 if (!(meterPort.IsOpen)) 
@@ -178,9 +178,9 @@ namespace PrilaLio
                     {
                         meterPort.Open();
                     }
-                    catch (Exception d)
+                    catch (Exception ex)
                     {
-                        Debug.WriteLine("Open port exception: " + d.Message);
+                        Debug.WriteLine("Open port exception: " + ex.Message);
                     }
                 }
                 else
@@ -203,7 +203,7 @@ namespace PrilaLio
                     meterPort.ErrorReceived += errorDataHandler;
 
                     // send 0x05 byte to the meter as per communication protocol
-                    meterPort.Write(returnMsg, 0, 1);
+                    meterPort.Write(request, 0, 1);
                     Debug.WriteLine("0x05 sent");
  
                 }
@@ -224,7 +224,7 @@ namespace PrilaLio
 
         private static void changePortBR(object source, System.Timers.ElapsedEventArgs e)
         {
-            byte[] returnMsg;
+            byte[] request;
             // byteCount becomes 1 as soon as any data arrives at 9600, so the switch to 19200 only
             // happens when the text protocol got no reply within the 4 seconds.
             if (byteCount != 1) 
@@ -233,7 +233,7 @@ namespace PrilaLio
             // stop timer
             changeBR.Stop();
 
-            returnMsg = new byte[] { 0x00, 0x03 };
+            request = new byte[] { 0x00, 0x03 };
             Debug.WriteLine("In 19200");
 
             // close port
@@ -255,9 +255,9 @@ namespace PrilaLio
                     {
                         meterPort.Open(); // open port
                     }
-                    catch (Exception k)
+                    catch (Exception ex)
                     {
-                        Debug.WriteLine("Open port exception: " + k.Message);
+                        Debug.WriteLine("Open port exception: " + ex.Message);
                         // the meter cannot be reached: reported as a timeout
                         timeout = true;
                     }
@@ -273,9 +273,9 @@ namespace PrilaLio
                 {                        
                     // The two bytes 0x00 and 0x03 are written separately, with a 100 ms gap
                     // between them.
-                    meterPort.Write(returnMsg, 0, 1); 
+                    meterPort.Write(request, 0, 1); 
                     Thread.Sleep(100); 
-                    meterPort.Write(returnMsg, 1, 1);                         
+                    meterPort.Write(request, 1, 1);                         
                 }
 
             }
@@ -317,9 +317,9 @@ namespace PrilaLio
 
 
                 }
-                catch (Exception f)
+                catch (Exception ex)
                 {
-                    Debug.WriteLine("serial data received exception: " + f.Message);
+                    Debug.WriteLine("serial data received exception: " + ex.Message);
                 }
             }
             
@@ -335,7 +335,7 @@ namespace PrilaLio
                 {                                        
                     // Only the first 752 bytes are kept in data; anything the meter sends after
                     // that is read from the port and dropped.
-                    if(byteCount < 752)
+                    if(byteCount < data.Length)
                     {
                         data[byteCount] = comBuffer[i];
                         byteCount++;
@@ -380,7 +380,7 @@ namespace PrilaLio
                 }
 
                 // At last check if whole data is received;
-                if (byteCount == 752) 
+                if (byteCount == data.Length) 
                 { 
                     Debug.WriteLine("reached end");
                     dataRead = true; 
